@@ -1,15 +1,10 @@
-using AutoMapper;
 using BLL.Workflow._IAppServices;
 using BLL.Workflow._IAppServices.AdministrativeRequests;
-using BLL.Workflow._IAppServices.Basic;
-using BLL.Workflow._IAppServices.EmployeeAffairs;
 using BLL.Workflow.HF;
 using DAL.Workflow._Common;
 using Models.Workflow.AdministrativeRequests;
 using Models.Workflow.AdministrativeRequests.Dto;
 using Models.Workflow.AdministrativeRequests.InputDto;
-using Models.Workflow.AdministrativeRequests.OutputDto;
-using Models.Workflow.Basic;
 using DALTATO.ExtensionMethods.Paging;
 using DALTATO.ExtensionMethods.Results;
 using DALTATO.Implementation;
